@@ -10,5 +10,11 @@ namespace BitScan
         public static string LorbelioServiceAddress = "https://services.example";
         public static string UtilitiesServiceAddress = "https://utilities.example/UtilitiesWebAPI";
         public static string UPDATE_URL = "https://files.example/Apps/BitScan/Updates/";
+
+        public enum BitScanProcessTypes
+        {
+            PROCESSTYPE_BASIC = 0,
+            PROCESSTYPE_STOCKTAG = 1,
+        }
     }
 }
