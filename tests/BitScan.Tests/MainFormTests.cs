@@ -1,0 +1,208 @@
+using BitScan.Helpers;
+using BitScan.Models;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Xunit;
+using static BitScan.Tests.Station;
+
+namespace BitScan.Tests
+{
+    [Collection(nameof(Station))]
+    public class MainFormTests
+    {
+        readonly Station station;
+
+        public MainFormTests(Station station)
+        {
+            this.station = station;
+        }
+
+        static string Text(MainForm form, string control) => Field<Control>(form, control).Text;
+        static BindingList<ScanEntry> History(MainForm form) => Field<BindingList<ScanEntry>>(form, "scanHistory");
+
+        [Fact]
+        public Task StartShowsThisStationReadyToScan() => station.WithMainForm(form =>
+        {
+            Assert.Equal($"BitScan ({AppPreferences.VersionNumber})", form.Text);
+            Assert.Equal(Utils.GetMACAddress(), Text(form, "txtMACAddress"));
+            Assert.Equal("Bending Station 1", Text(form, "lblScannerName"));
+            Assert.Equal("READY TO SCAN", Text(form, "lblDeviceStatus"));
+            Assert.Equal(Color.Green, Field<Control>(form, "lblDeviceStatus").ForeColor);
+            Assert.True(Field<Control>(form, "txtBarcode").Enabled);
+            return Task.CompletedTask;
+        });
+
+        [Fact]
+        public async Task AMachineWithoutAStationIsNotConfigured()
+        {
+            var stations = station.Server.Data.Stations.ToList();
+            lock (station.Server.Data) station.Server.Data.Stations.Clear();
+            try
+            {
+                await station.WithMainForm(form =>
+                {
+                    Assert.Equal("NOT CONFIGURED", Text(form, "lblDeviceStatus"));
+                    Assert.Equal(Color.Red, Field<Control>(form, "lblDeviceStatus").ForeColor);
+                    Assert.False(Field<Control>(form, "txtBarcode").Enabled);
+                    Assert.False(Field<Control>(form, "btnDowntimeRecording").Enabled);
+                    return Task.CompletedTask;
+                });
+            }
+            finally
+            {
+                lock (station.Server.Data) station.Server.Data.Stations.AddRange(stations);
+            }
+        }
+
+        [Fact]
+        public Task TheEmployeeClockedOnHereShowsAtStart() => station.WithMainForm(form =>
+        {
+            Assert.Equal("Alice Walker", Text(form, "labelUserName"));
+            Assert.Equal(Color.Green, Field<Control>(form, "labelUserName").ForeColor);
+            return Task.CompletedTask;
+        });
+
+        [Fact]
+        public Task BadgesClockEmployeesOnAndOff() => station.WithMainForm(async form =>
+        {
+            await Scan(form, "EMP1002");
+            await Until(() => History(form).Count == 1);
+            Assert.Equal("Hello Bob Smith : MOVED FROM Cutting Station 2", History(form)[0].Result);
+            Assert.Equal("Bob Smith", Text(form, "labelUserName"));
+
+            await Scan(form, "EMP1002");
+            await Until(() => History(form).Count == 2);
+            Assert.Equal("NOT LOGGED IN", Text(form, "labelUserName"));
+            Assert.Equal(Color.Red, Field<Control>(form, "labelUserName").ForeColor);
+
+            await Scan(form, "EMP1003");
+            await Until(() => Text(form, "labelUserName") == "Carol Jones");
+            Assert.Equal(Color.Green, Field<Control>(form, "labelUserName").ForeColor);
+        });
+
+        [Fact]
+        public Task ABarTagFillsTheTagPanelAndEachScanAddsItsResult() => station.WithMainForm(async form =>
+        {
+            await Scan(form, "BT100234");
+            await Until(() => History(form).Count == 1);
+            Assert.Equal("BT100234", History(form)[0].Barcode);
+            Assert.Equal("Processed OK : TAG SCANNED", History(form)[0].Result);
+            Assert.Equal("SCH-4411", Text(form, "ScheduleIDTextEdit"));
+            Assert.Equal("Level 2 slab", Text(form, "SCHSectDescnTextEdit"));
+            Assert.Equal("N16 bar", Text(form, "ProductTextEdit"));
+            Assert.Equal("24", Text(form, "ItemsTextEdit"));
+            Assert.Equal(182.5.ToString("n2"), Text(form, "TagWeightTextEdit"));
+            Assert.Equal("Bundle in pairs", Text(form, "ProdCommentTextEdit"));
+
+            await Scan(form, "NOPE999");
+            await Until(() => History(form).Count == 2);
+            Assert.Equal("ERROR : Unknown barcode", History(form)[1].Result);
+            Assert.Equal("", Text(form, "ScheduleIDTextEdit"));
+
+            await Scan(form, "  ");
+            await Task.Delay(1000);
+            Assert.Equal(2, History(form).Count);
+        });
+
+        [Fact]
+        public Task AStockTagsQuantityIsChangedByTheNextEntry() => station.WithMainForm(async form =>
+        {
+            await Scan(form, "BBST0001");
+            await Until(() => Field<LayoutControlGroup>(form, "grpStockTagInfo").Visible);
+            Assert.Equal("N12-6000", Text(form, "lblStockTagProduct"));
+            var stockTag = station.Server.Data.Tags.Single(t => t.Barcode == "BBST0001");
+            Assert.Equal(stockTag.StockQty.ToString(), Text(form, "lblStockTagQty"));
+            Assert.False(Field<Control>(form, "lblStockTagScanMessage").Visible);
+
+            Click(Field<Control>(form, "btnStockTagChangeQty"));
+            Assert.True(Field<Control>(form, "lblStockTagScanMessage").Visible);
+            Assert.Equal("Scan or enter new quantity....", Text(form, "lblStockTagScanMessage"));
+            var letter = new KeyPressEventArgs('x');
+            var digit = new KeyPressEventArgs('7');
+            Raise(Field<Control>(form, "txtBarcode"), "OnKeyPress", letter);
+            Raise(Field<Control>(form, "txtBarcode"), "OnKeyPress", digit);
+            Assert.True(letter.Handled);
+            Assert.False(digit.Handled);
+
+            await Scan(form, "75");
+            await Until(() => OpenForm("Success") != null);
+            Assert.Contains(OpenForm("Success").Controls.OfType<Label>(), l => l.Text == "Tag quantity updated.");
+            Assert.Equal(75, stockTag.StockQty);
+            await Until(() => OpenForm("Success") == null);
+            Assert.False(Field<LayoutControlGroup>(form, "grpStockTagInfo").Visible);
+        });
+
+        [Fact]
+        public Task ALinkedTagsDataGoesToTheLinkedDevice() => station.WithMainForm(async form =>
+        {
+            var linkedTag = station.Server.Data.Tags.Single(t => t.LinkDevice);
+            await Scan(form, linkedTag.Barcode);
+            await Until(() => station.Server.DeviceReceived.Contains(linkedTag.SerialData));
+            await Until(() => History(form).Count == 1);
+
+            station.Server.StopDevice();
+            await Scan(form, linkedTag.Barcode);
+            await Until(() => OpenForm("Failed to Send Data") != null);
+            await Until(() => History(form).Count == 2);
+        });
+
+        [Fact]
+        public Task ADowntimeThatDisablesTheScannerIsStartedAndEndedWithAnApprover() => station.WithMainForm(async form =>
+        {
+            var maintenance = station.Server.Data.OfflineCodes.Single(c => c.DisablesWirelessDevice == true && c.ApprovalRequired == true);
+            Click(Field<Control>(form, "btnDowntimeRecording"));
+            await Until(() => Application.OpenForms.OfType<ManageDowntimeForm>().Any());
+            var dialog = Application.OpenForms.OfType<ManageDowntimeForm>().Single();
+            Field<ComboBox>(dialog, "cboReason").SelectedItem = Field<ComboBox>(dialog, "cboReason").Items.Cast<WirelessDeviceOfflineCode>().Single(c => c.ReasonCode == maintenance.ReasonCode);
+            Assert.Equal(maintenance.DefaultTime, Field<NumericUpDown>(dialog, "spnDuration").Value);
+            Assert.Equal(maintenance.MaxTime, Field<NumericUpDown>(dialog, "spnDuration").Maximum);
+            Click(Field<Control>(dialog, "btnStart"));
+            await Until(() => Text(form, "lblDowntimeStatus") == maintenance.ReasonCode);
+            Assert.False(Field<Control>(form, "txtBarcode").Enabled);
+
+            await Until(() => Field<Control>(form, "btnDowntimeRecording").Enabled);
+            Click(Field<Control>(form, "btnDowntimeRecording"));
+            await Until(() => Application.OpenForms.OfType<ManageDowntimeForm>().Any());
+            dialog = Application.OpenForms.OfType<ManageDowntimeForm>().Single();
+            Assert.True(Field<Control>(dialog, "txtApproverID").Visible);
+            var refusal = Until(() => OpenForm("Approval Required") != null);
+            Click(Field<Control>(dialog, "btnEnd"));
+            await refusal;
+            Assert.True(dialog.Visible);
+            Assert.Single(station.Server.Data.Downtimes, d => d.EndTime > DateTime.Now);
+
+            Field<Control>(dialog, "txtApproverID").Text = station.Server.Data.Employees[0].EmployeeID;
+            Click(Field<Control>(dialog, "btnEnd"));
+            await Until(() => Text(form, "lblDowntimeStatus") == "");
+            Assert.True(Field<Control>(form, "txtBarcode").Enabled);
+            Assert.DoesNotContain(station.Server.Data.Downtimes, d => d.EndTime > DateTime.Now);
+        });
+
+        [Fact]
+        public Task WithoutReasonCodesTheDowntimeFormSaysSo() => station.WithMainForm(async form =>
+        {
+            Constants.ScanningServiceUrl = "http://127.0.0.1:1/down";
+            Click(Field<Control>(form, "btnDowntimeRecording"));
+            await Until(() => OpenForm("Downtime") is ManageDowntimeForm);
+            await Until(() => Application.OpenForms.OfType<XtraForm>().Any(f => f.Controls.OfType<Label>().Any(l => l.Text == "Unable to load the downtime reasons.")));
+            await Until(() => !Application.OpenForms.OfType<ManageDowntimeForm>().Any());
+        });
+
+        [Fact]
+        public Task ErrorsAreLoggedToTheLogEventsService() => station.WithMainForm(async form =>
+        {
+            Constants.ScanningServiceUrl = "http://127.0.0.1:1/down";
+            await Scan(form, "BT100234");
+            await Until(() => station.Server.LogLines.Any(l => l.Contains("[Error] (\"ProcessBarcode\")")));
+            Assert.Contains(station.Server.LogLines, l => l.Contains("[Error] (\"ProcessBarcode\")")
+                && l.EndsWith($"(AppName=BitScan DeviceID={Environment.MachineName} Username={AppPreferences.MACAddress})"));
+            Assert.Empty(History(form));
+        });
+    }
+}

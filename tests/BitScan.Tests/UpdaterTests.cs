@@ -1,0 +1,55 @@
+using BitScan.Helpers;
+using System.IO;
+using System.IO.Compression;
+using System.Reflection;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace BitScan.Tests
+{
+    [Collection(nameof(Station))]
+    public class UpdaterTests
+    {
+        readonly Station station;
+
+        public UpdaterTests(Station station)
+        {
+            this.station = station;
+        }
+
+        [Fact]
+        public async Task OnlyANewerVersionInTheUpdateFolderIsDownloaded()
+        {
+            AppPreferences.VersionNumber = "1.0.0";
+            string package = Path.Combine(station.UpdatesFolder, "BitScan.zip");
+            using (var zip = ZipFile.Open(package, ZipArchiveMode.Create))
+            {
+                zip.CreateEntry("BitScan.exe");
+            }
+            string updateUrl = Constants.UPDATE_URL;
+            try
+            {
+                Constants.UPDATE_URL = "http://127.0.0.1:1/Updates/";
+                await Updater.CheckForUpdate();
+                Assert.False(Updater.UpdateReadyToInstall);
+            }
+            finally
+            {
+                Constants.UPDATE_URL = updateUrl;
+            }
+
+            foreach (var version in new[] { "1.0.0", "not a version" })
+            {
+                File.WriteAllText(Path.Combine(station.UpdatesFolder, "version.txt"), version);
+                await Updater.CheckForUpdate();
+                Assert.False(Updater.UpdateReadyToInstall);
+            }
+
+            File.WriteAllText(Path.Combine(station.UpdatesFolder, "version.txt"), "1.0.1\n");
+            await Updater.CheckForUpdate();
+            Assert.True(Updater.UpdateReadyToInstall);
+            string downloaded = (string)typeof(Updater).GetField("PackagePath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.Equal(File.ReadAllBytes(package), File.ReadAllBytes(downloaded));
+        }
+    }
+}
