@@ -17,7 +17,7 @@ namespace BitScan
     public static class Updater
     {
         static readonly ILogger _logger = Logger._logger;
-        static readonly string PackagePath = Path.Combine(Path.GetTempPath(), "BitScanUpdate", "BitScan.zip");
+        static readonly string PackagePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Update", "BitScan.zip");
 
         public static bool UpdateReadyToInstall { get; private set; }
 
