@@ -1,6 +1,5 @@
 using BitScan.Helpers;
 using BitScan.Models;
-using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using System;
 using System.ComponentModel;
@@ -132,7 +131,7 @@ namespace BitScan.Tests
 
             await Scan(form, "75");
             await Until(() => OpenForm("Success") != null);
-            Assert.Contains(OpenForm("Success").Controls.OfType<Label>(), l => l.Text == "Tag quantity updated.");
+            Assert.True(MessageShown("Tag quantity updated."));
             Assert.Equal(75, stockTag.StockQty);
             await Until(() => OpenForm("Success") == null);
             Assert.False(Field<LayoutControlGroup>(form, "grpStockTagInfo").Visible);
@@ -177,6 +176,12 @@ namespace BitScan.Tests
             Assert.True(dialog.Visible);
             Assert.Single(station.Server.Data.Downtimes, d => d.EndTime > DateTime.Now);
 
+            Field<Control>(dialog, "txtApproverID").Text = "9999";
+            Click(Field<Control>(dialog, "btnEnd"));
+            await Until(() => MessageShown("The downtime was not ended."));
+            await Until(() => Field<Control>(dialog, "btnEnd").Enabled);
+            Assert.Single(station.Server.Data.Downtimes, d => d.EndTime > DateTime.Now);
+
             Field<Control>(dialog, "txtApproverID").Text = station.Server.Data.Employees[0].EmployeeID;
             Click(Field<Control>(dialog, "btnEnd"));
             await Until(() => Text(form, "lblDowntimeStatus") == "");
@@ -190,7 +195,7 @@ namespace BitScan.Tests
             Constants.ScanningServiceUrl = "http://127.0.0.1:1/down";
             Click(Field<Control>(form, "btnDowntimeRecording"));
             await Until(() => OpenForm("Downtime") is ManageDowntimeForm);
-            await Until(() => Application.OpenForms.OfType<XtraForm>().Any(f => f.Controls.OfType<Label>().Any(l => l.Text == "Unable to load the downtime reasons.")));
+            await Until(() => MessageShown("Unable to load the downtime reasons."));
             await Until(() => !Application.OpenForms.OfType<ManageDowntimeForm>().Any());
         });
 

@@ -93,6 +93,8 @@ namespace BitScan.Tests
 
         public static Form OpenForm(string caption) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == caption);
 
+        public static bool MessageShown(string text) => Application.OpenForms.Cast<Form>().Any(f => f.Controls.OfType<Label>().Any(l => l.Text == text));
+
         public void Dispose()
         {
             Server.Dispose();
