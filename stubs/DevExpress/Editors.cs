@@ -179,16 +179,14 @@ namespace DevExpress.XtraEditors
 
     public class XtraMessageShowingArgs : EventArgs
     {
-        readonly Dictionary<DialogResult, SimpleButton> buttons;
-
         internal XtraMessageShowingArgs(XtraForm form, Dictionary<DialogResult, SimpleButton> buttons)
         {
             Form = form;
-            this.buttons = buttons;
+            Buttons = new MessageButtons(buttons);
         }
 
         public XtraForm Form { get; }
-        public MessageButtons Buttons => new MessageButtons(buttons);
+        public MessageButtons Buttons { get; }
 
         public class MessageButtons
         {
@@ -286,7 +284,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         readonly TextEdit edit;
-        readonly Dictionary<string, object> maskSettings = new Dictionary<string, object>();
 
         internal RepositoryItemTextEdit(TextEdit edit) { this.edit = edit; }
 
@@ -296,7 +293,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowFocused { get; set; } = true;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public MaskProperties Mask { get; } = new MaskProperties();
-        public MaskSettings MaskSettings => new MaskSettings(maskSettings);
+        public MaskSettings MaskSettings { get; } = new MaskSettings();
     }
 
     public class MaskProperties
@@ -308,8 +305,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class MaskSettings
     {
-        readonly Dictionary<string, object> settings;
-        internal MaskSettings(Dictionary<string, object> settings) { this.settings = settings; }
+        readonly Dictionary<string, object> settings = new Dictionary<string, object>();
         public void Set(string name, object value) => settings[name] = value;
     }
 
