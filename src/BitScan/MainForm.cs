@@ -273,6 +273,7 @@ namespace BitScan {
                 barcode = "<tag_quantity><tagref>" + this.lblStockBarCode.Text + "</tagref><qty>" + barcode + "</qty></tag_quantity>";
                 processType = (int)Constants.BitScanProcessTypes.PROCESSTYPE_STOCKTAG;
                 ResetStockTagQty();
+                grpStockTagInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
 
             barInfoDataLayoutControl.DataSource = new InfoResponse();
@@ -306,7 +307,9 @@ namespace BitScan {
                         }
 
                         grpStockTagInfo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                        Helpers.Utils.ShowAutoCloseMessageBox("Success", "Tag quantity updated.");
+                        if (response.Success) {
+                            Helpers.Utils.ShowAutoCloseMessageBox("Success", "Tag quantity updated.");
+                        }
                         break;
                     default:
                         break;
@@ -316,9 +319,8 @@ namespace BitScan {
                 {
                     await UploadToLinkedDevice(response.SerialData, response.Info.LinkDeviceIP, response.Info.LinkDevicePort);
                 }
-
-                AddScanHistoryEntry(barcode, PostResult(barcode, response));
             }
+            AddScanHistoryEntry(barcode, PostResult(barcode, response));
 
             if (splashScreenManager1.IsSplashFormVisible) {
                 splashScreenManager1.CloseWaitForm();

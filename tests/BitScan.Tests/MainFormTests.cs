@@ -135,6 +135,31 @@ namespace BitScan.Tests
             Assert.Equal(75, stockTag.StockQty);
             await Until(() => OpenForm("Success") == null);
             Assert.False(Field<LayoutControlGroup>(form, "grpStockTagInfo").Visible);
+
+            // a quantity that the service refuses, such as a product's EAN scanned by mistake, is not shown as updated
+            await Scan(form, "BBST0001");
+            await Until(() => History(form).Count == 3);
+            Click(Field<Control>(form, "btnStockTagChangeQty"));
+            bool successShown = false;
+            await Scan(form, "9300601234567");
+            await Until(() => { successShown |= OpenForm("Success") != null; return History(form).Count == 4; });
+            Assert.False(successShown);
+            Assert.Equal("ERROR : Stock tag not found", History(form).Last().Result);
+            Assert.Equal(75, stockTag.StockQty);
+
+            // a quantity that can't reach the service shows as such, and the next scan is a scan again
+            await Scan(form, "BBST0001");
+            await Until(() => History(form).Count == 5);
+            Click(Field<Control>(form, "btnStockTagChangeQty"));
+            string scanningServiceUrl = Constants.ScanningServiceUrl;
+            Constants.ScanningServiceUrl = "http://127.0.0.1:1/down";
+            await Scan(form, "80");
+            await Until(() => History(form).Count == 6);
+            Assert.Equal("Request Error", History(form).Last().Result);
+            Constants.ScanningServiceUrl = scanningServiceUrl;
+            await Scan(form, "BT100234");
+            await Until(() => History(form).Count == 7);
+            Assert.Equal("Processed OK : TAG SCANNED", History(form).Last().Result);
         });
 
         [Fact]
@@ -204,10 +229,10 @@ namespace BitScan.Tests
         {
             Constants.ScanningServiceUrl = "http://127.0.0.1:1/down";
             await Scan(form, "BT100234");
-            await Until(() => station.Server.LogLines.Any(l => l.Contains("[Error] (\"ProcessBarcode\")")));
-            Assert.Contains(station.Server.LogLines, l => l.Contains("[Error] (\"ProcessBarcode\")")
+            await Until(() => station.Server.LogLines.Any(l => l.Contains("[Error] (\"ProcessBarcode\")") && l.Contains("postData \"BT100234\"")));
+            Assert.Contains(station.Server.LogLines, l => l.Contains("[Error] (\"ProcessBarcode\")") && l.Contains("postData \"BT100234\"")
                 && l.EndsWith($"(AppName=BitScan DeviceID={Environment.MachineName} Username={AppPreferences.MACAddress})"));
-            Assert.Empty(History(form));
+            Assert.Equal("Request Error", Assert.Single(History(form)).Result);
         });
     }
 }
