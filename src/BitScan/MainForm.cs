@@ -153,7 +153,7 @@ namespace BitScan {
                     if (wirelessDeviceOfflineTime != null) {
                         currentWirelessDeviceOfflineTime = wirelessDeviceOfflineTime;
                         isScannerDowntimeActive = true;
-                        isScannerDisabledFromDowntime = wirelessDeviceOfflineTime.DisablesWirelessDevice.Value;
+                        isScannerDisabledFromDowntime = wirelessDeviceOfflineTime.DisablesWirelessDevice ?? false;
 
                         if (!string.IsNullOrEmpty(wirelessDeviceOfflineTime.ReasonCode)) {
                             lblDowntimeStatus.Text = wirelessDeviceOfflineTime.ReasonCode;

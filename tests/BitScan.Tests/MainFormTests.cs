@@ -215,6 +215,25 @@ namespace BitScan.Tests
         });
 
         [Fact]
+        public async Task ADowntimeThatLeavesUnsaidWhetherItDisablesTheScannerKeepsItOn()
+        {
+            var downtime = new WirelessDeviceOfflineTime { ScannerID = int.Parse(station.Server.Data.Stations[0].WifiserviceID), ReasonCode = "BREAK", EndTime = DateTime.Now.AddHours(1) };
+            lock (station.Server.Data) station.Server.Data.Downtimes.Add(downtime);
+            try
+            {
+                await station.WithMainForm(async form =>
+                {
+                    await Until(() => Text(form, "lblDowntimeStatus") == "BREAK");
+                    Assert.True(Field<Control>(form, "txtBarcode").Enabled);
+                });
+            }
+            finally
+            {
+                downtime.EndTime = DateTime.Now;
+            }
+        }
+
+        [Fact]
         public Task WithoutReasonCodesTheDowntimeFormSaysSo() => station.WithMainForm(async form =>
         {
             Constants.ScanningServiceUrl = "http://127.0.0.1:1/down";
