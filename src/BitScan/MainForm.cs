@@ -315,7 +315,7 @@ namespace BitScan {
                         break;
                 }
 
-                if (!string.IsNullOrEmpty(response.SerialData) && !string.IsNullOrEmpty(response.Info.LinkDeviceIP) && response.Info.LinkDevicePort != 0)
+                if (!string.IsNullOrEmpty(response.SerialData) && !string.IsNullOrEmpty(response.Info?.LinkDeviceIP) && response.Info.LinkDevicePort != 0)
                 {
                     await UploadToLinkedDevice(response.SerialData, response.Info.LinkDeviceIP, response.Info.LinkDevicePort);
                 }
@@ -402,6 +402,7 @@ namespace BitScan {
 
                     var source = new CancellationTokenSource();
                     source.CancelAfter(connectionTimeOut);
+                    source.Token.Register(client.Close);
 
                     await client.ConnectAsync(ipAddress, linkDevicePort);
 

@@ -5,6 +5,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
@@ -174,6 +176,18 @@ namespace BitScan.Tests
             await Scan(form, linkedTag.Barcode);
             await Until(() => OpenForm("Failed to Send Data") != null);
             await Until(() => History(form).Count == 2);
+
+            // a device that doesn't answer fails after the connection timeout, not the system's
+            var silentDevice = new TcpListener(IPAddress.Loopback, linkedTag.LinkDevicePort);
+            silentDevice.Start(0);
+            using (var queued = new TcpClient())
+            {
+                queued.Connect(IPAddress.Loopback, linkedTag.LinkDevicePort);
+                await Scan(form, linkedTag.Barcode);
+                await Until(() => OpenForm("Failed to Send Data") != null);
+                await Until(() => History(form).Count == 3);
+                silentDevice.Stop();
+            }
         });
 
         [Fact]
