@@ -73,9 +73,9 @@ namespace BitScan.Services
         {
             string employeName = string.Empty;
             string endpoint = $"GetClockedOnEmployee?WirelessID={WirelessID}";
-            Uri uri = new Uri($"{Constants.ScanningServiceUrl}/{endpoint}");
             try
             {
+                Uri uri = new Uri($"{Constants.ScanningServiceUrl}/{endpoint}");
                 HttpResponseMessage response = await _client.GetAsync(uri);
                 if (response.IsSuccessStatusCode)
                 {
@@ -121,9 +121,9 @@ namespace BitScan.Services
         {
             WirelessDeviceOfflineTime offlineTime = null;
             string endpoint = $"GetCurrentWirelessDeviceDowntime?WirelessID={WirelessID}";
-            Uri uri = new Uri($"{Constants.ScanningServiceUrl}/{endpoint}");
             try
             {
+                Uri uri = new Uri($"{Constants.ScanningServiceUrl}/{endpoint}");
                 HttpResponseMessage response = await _client.GetAsync(uri);
                 if (response.IsSuccessStatusCode)
                 {
