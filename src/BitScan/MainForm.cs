@@ -129,9 +129,9 @@ namespace BitScan {
 
         private async Task GetClockedOnEmployee() {
             if (!string.IsNullOrEmpty(AppPreferences.ServiceID)) {
-                int.TryParse(AppPreferences.ServiceID, out int wishServiceID);
-                if (wishServiceID > 0) {
-                    string employee = await _lorbelioRestService.GetClockedOnEmployee(wishServiceID);
+                int.TryParse(AppPreferences.ServiceID, out int serviceID);
+                if (serviceID > 0) {
+                    string employee = await _lorbelioRestService.GetClockedOnEmployee(serviceID);
                     if (!string.IsNullOrEmpty(employee)) {
                         labelUserName.Text = employee;
                         labelUserName.ForeColor = Color.Green;
@@ -147,9 +147,9 @@ namespace BitScan {
             isScannerDisabledFromDowntime = false;
 
             if (!string.IsNullOrEmpty(AppPreferences.ServiceID)) {
-                int.TryParse(AppPreferences.ServiceID, out int wishServiceID);
-                if (wishServiceID > 0) {
-                    var wirelessDeviceOfflineTime = await _lorbelioRestService.GetCurrentWirelessDeviceDowntime(wishServiceID);
+                int.TryParse(AppPreferences.ServiceID, out int serviceID);
+                if (serviceID > 0) {
+                    var wirelessDeviceOfflineTime = await _lorbelioRestService.GetCurrentWirelessDeviceDowntime(serviceID);
                     if (wirelessDeviceOfflineTime != null) {
                         currentWirelessDeviceOfflineTime = wirelessDeviceOfflineTime;
                         isScannerDowntimeActive = true;
@@ -277,9 +277,8 @@ namespace BitScan {
             }
 
             barInfoDataLayoutControl.DataSource = new InfoResponse();
-            var wishServiceID = AppPreferences.ServiceID;
             
-            var response = await _lorbelioRestService.ProcessBarcode(wishServiceID, barcode, processType);
+            var response = await _lorbelioRestService.ProcessBarcode(AppPreferences.ServiceID, barcode, processType);
             if (response != null) {
                 SetEmployeeDisplayFromScanReponse(response);
 

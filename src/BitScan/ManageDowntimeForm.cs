@@ -57,9 +57,9 @@ namespace BitScan {
                 return;
             }
             btnStart.Enabled = false;
-            int.TryParse(AppPreferences.ServiceID, out int wishServiceID);
+            int.TryParse(AppPreferences.ServiceID, out int serviceID);
             var offlineRequest = new WirelessDeviceOfflineRequest {
-                WirelessID = wishServiceID,
+                WirelessID = serviceID,
                 ReasonDescription = code.ReasonDescription,
                 Duration = (int)spnDuration.Value,
                 StartDate = DateTime.Now,
@@ -80,9 +80,9 @@ namespace BitScan {
                 return;
             }
             btnEnd.Enabled = false;
-            int.TryParse(AppPreferences.ServiceID, out int wishServiceID);
+            int.TryParse(AppPreferences.ServiceID, out int serviceID);
             // string.Empty when the service refused or could not be reached; else the approver's name, or null
-            string approverName = await _lorbelioRestService.MarkScannerOnline(wishServiceID, currentWirelessDeviceOfflineTime.OfflineEventID, approverID);
+            string approverName = await _lorbelioRestService.MarkScannerOnline(serviceID, currentWirelessDeviceOfflineTime.OfflineEventID, approverID);
             if (approverName != string.Empty) {
                 DialogResult = DialogResult.OK;
             }
