@@ -267,7 +267,7 @@ namespace BitScan {
                 splashScreenManager1.SetWaitFormCaption("Processing Barcode");
             }
 
-            int processType = 0;
+            int processType = (int)Constants.BitScanProcessTypes.PROCESSTYPE_BASIC;
 
             if (grpStockTagInfo.Visible && lblStockTagScanMessage.Visible) {
                 barcode = "<tag_quantity><tagref>" + this.lblStockBarCode.Text + "</tagref><qty>" + barcode + "</qty></tag_quantity>";
