@@ -222,7 +222,7 @@ namespace BitScan {
                 if (!string.IsNullOrEmpty(response.LcdLine2)) {
                     if (response.LcdLine2.ToUpper() == "CLOCKED ON" || response.LcdLine2.ToUpper().StartsWith("MOVED FROM")) {
                         if (!string.IsNullOrEmpty(response.LcdLine1)) {
-                            labelUserName.Text = response.LcdLine1.Replace("Hello ", "") ?? "";
+                            labelUserName.Text = response.LcdLine1.Replace("Hello ", "");
                         } else {
                             labelUserName.Text = "LOGGED IN";
                         }

@@ -23,7 +23,7 @@ namespace BitScan.Helpers
                 return "";
             // Format MAC address as "XX:XX:XX:XX:XX:XX"
             string formattedMAC = string.Join(":", macAddressBytes.Select(z => $"{z:X2}").ToArray());
-            return formattedMAC ?? "";
+            return formattedMAC;
         }
         public static void ShowAutoCloseMessageBox(string caption, string message)
         {
