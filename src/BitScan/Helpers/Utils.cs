@@ -15,10 +15,10 @@ namespace BitScan.Helpers
         }
         public static string GetMACAddress()
         {
-            // Find the first active network interface
-            var macAddressBytes = NetworkInterface.GetAllNetworkInterfaces().Where(nic => nic.OperationalStatus == OperationalStatus.Up)
+            // Find the first active network interface that has a physical address (a loopback has none, a tunnel no real one)
+            var macAddressBytes = NetworkInterface.GetAllNetworkInterfaces().Where(nic => nic.OperationalStatus == OperationalStatus.Up && nic.NetworkInterfaceType != NetworkInterfaceType.Tunnel)
                 .Select(nic => nic.GetPhysicalAddress().GetAddressBytes())
-                .FirstOrDefault();
+                .FirstOrDefault(bytes => bytes.Length > 0);
             if (macAddressBytes == null)
                 return "";
             // Format MAC address as "XX:XX:XX:XX:XX:XX"
