@@ -1,6 +1,7 @@
 using BitScan.Helpers;
 using Serilog;
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
@@ -48,11 +49,13 @@ namespace BitScan
 
         /// <summary>
         /// Puts the package's files over the application's, then starts the new version and exits.
-        /// A running exe can be moved but not overwritten, so each file replaced is first moved aside.
+        /// A running exe can be moved but not overwritten, so each file replaced is first moved aside, and moved back
+        /// when the install fails.
         /// </summary>
         public static void InstallUpdate()
         {
             string appFolder = AppDomain.CurrentDomain.BaseDirectory;
+            var movedAside = new List<string>();
             try
             {
                 using (var package = ZipFile.OpenRead(PackagePath))
@@ -69,6 +72,7 @@ namespace BitScan
                         {
                             File.Delete(target + ".old");
                             File.Move(target, target + ".old");
+                            movedAside.Add(target);
                         }
                         entry.ExtractToFile(target);
                     }
@@ -76,6 +80,11 @@ namespace BitScan
             }
             catch (Exception exc)
             {
+                foreach (string target in movedAside)
+                {
+                    File.Delete(target);
+                    File.Move(target + ".old", target);
+                }
                 _logger.Error(exc, "({name}) PackagePath {PackagePath}", nameof(InstallUpdate), PackagePath);
                 return;
             }

@@ -1,4 +1,5 @@
 using BitScan.Helpers;
+using System;
 using System.IO;
 using System.IO.Compression;
 using System.Reflection;
@@ -50,6 +51,26 @@ namespace BitScan.Tests
             Assert.True(Updater.UpdateReadyToInstall);
             string downloaded = (string)typeof(Updater).GetField("PackagePath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             Assert.Equal(File.ReadAllBytes(package), File.ReadAllBytes(downloaded));
+        }
+
+        [Fact]
+        public void AnInstallThatFailsPutsBackTheFilesItReplaced()
+        {
+            string installed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notes.txt");
+            File.WriteAllText(installed, "old");
+            string package = (string)typeof(Updater).GetField("PackagePath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Directory.CreateDirectory(Path.GetDirectoryName(package));
+            File.Delete(package);
+            using (var zip = ZipFile.Open(package, ZipArchiveMode.Create))
+            {
+                using (var writer = new StreamWriter(zip.CreateEntry("notes.txt").Open()))
+                {
+                    writer.Write("new");
+                }
+                zip.CreateEntry("notes.txt/more.txt"); // notes.txt is now a file, so no folder of that name can be made
+            }
+            Updater.InstallUpdate();
+            Assert.Equal("old", File.ReadAllText(installed));
         }
     }
 }
