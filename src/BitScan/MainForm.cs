@@ -388,11 +388,11 @@ namespace BitScan {
             {
                 splashScreenManager1.SetWaitFormCaption("Sending Data to Device");
             }
-            IPAddress ipAddress = IPAddress.Parse(linkDeviceIP);
-            IPEndPoint endPoint = new IPEndPoint(ipAddress, linkDevicePort);
-
             try
             {
+                IPAddress ipAddress = IPAddress.Parse(linkDeviceIP);
+                IPEndPoint endPoint = new IPEndPoint(ipAddress, linkDevicePort);
+
                 using (var client = new System.Net.Sockets.Socket(endPoint.AddressFamily, SocketType.Stream, ProtocolType.Tcp))
                 {
                     byte[] data = Convert.FromBase64String(serialData);

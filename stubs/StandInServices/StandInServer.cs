@@ -191,7 +191,7 @@ namespace StandInServices
             response.Info = tag;
             if (tag.LinkDevice)
             {
-                tag.LinkDeviceIP = IPAddress.Loopback.ToString();
+                tag.LinkDeviceIP = tag.LinkDeviceIP ?? IPAddress.Loopback.ToString();
                 tag.LinkDevicePort = devicePort;
                 byte[] serialData = Encoding.UTF8.GetBytes(tag.SerialData ?? "");
                 response.SerialData = Convert.ToBase64String(serialData);

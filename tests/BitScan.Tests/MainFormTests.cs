@@ -188,6 +188,13 @@ namespace BitScan.Tests
                 await Until(() => History(form).Count == 3);
                 silentDevice.Stop();
             }
+
+            // a device address that isn't one fails like an unreachable device
+            linkedTag.LinkDeviceIP = "not an address";
+            await Scan(form, linkedTag.Barcode);
+            await Until(() => OpenForm("Failed to Send Data") != null);
+            await Until(() => History(form).Count == 4);
+            linkedTag.LinkDeviceIP = null;
         });
 
         [Fact]
