@@ -541,8 +541,9 @@ namespace BitScan {
 
             var wirelessDeviceOfflineCodes = await _lorbelioRestService.GetWirelessDeviceOfflineCodes();
 
-            var manageDowntimeForm = new ManageDowntimeForm(wirelessDeviceOfflineCodes, isScannerDowntimeActive, currentWirelessDeviceOfflineTime);
-            manageDowntimeForm.ShowDialog();
+            using (var manageDowntimeForm = new ManageDowntimeForm(wirelessDeviceOfflineCodes, isScannerDowntimeActive, currentWirelessDeviceOfflineTime)) {
+                manageDowntimeForm.ShowDialog();
+            }
 
             await CheckScannerDowntimeStatus();
 

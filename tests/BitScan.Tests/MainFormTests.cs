@@ -233,6 +233,7 @@ namespace BitScan.Tests
             await Until(() => Text(form, "lblDowntimeStatus") == "");
             Assert.True(Field<Control>(form, "txtBarcode").Enabled);
             Assert.DoesNotContain(station.Server.Data.Downtimes, d => d.EndTime > DateTime.Now);
+            Assert.True(dialog.IsDisposed);
         });
 
         [Fact]
