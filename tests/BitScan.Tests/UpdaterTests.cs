@@ -11,6 +11,7 @@ namespace BitScan.Tests
     [Collection(nameof(Station))]
     public class UpdaterTests
     {
+        static readonly string PackagePath = (string)typeof(Updater).GetField("PackagePath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         readonly Station station;
 
         public UpdaterTests(Station station)
@@ -49,8 +50,7 @@ namespace BitScan.Tests
             File.WriteAllText(Path.Combine(station.UpdatesFolder, "version.txt"), "1.0.1\n");
             await Updater.CheckForUpdate();
             Assert.True(Updater.UpdateReadyToInstall);
-            string downloaded = (string)typeof(Updater).GetField("PackagePath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Assert.Equal(File.ReadAllBytes(package), File.ReadAllBytes(downloaded));
+            Assert.Equal(File.ReadAllBytes(package), File.ReadAllBytes(PackagePath));
         }
 
         [Fact]
@@ -58,10 +58,9 @@ namespace BitScan.Tests
         {
             string installed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "notes.txt");
             File.WriteAllText(installed, "old");
-            string package = (string)typeof(Updater).GetField("PackagePath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Directory.CreateDirectory(Path.GetDirectoryName(package));
-            File.Delete(package);
-            using (var zip = ZipFile.Open(package, ZipArchiveMode.Create))
+            Directory.CreateDirectory(Path.GetDirectoryName(PackagePath));
+            File.Delete(PackagePath);
+            using (var zip = ZipFile.Open(PackagePath, ZipArchiveMode.Create))
             {
                 using (var writer = new StreamWriter(zip.CreateEntry("notes.txt").Open()))
                 {
